@@ -254,6 +254,8 @@ namespace DalroFen
                     }
 
                 } while (bytes > 0);
+                stream.Close();
+                httpWebResponse.Close();
 
                 // Split contents by lines and remove whitespace
                 String[] spec = content.ToString().Split('\n');

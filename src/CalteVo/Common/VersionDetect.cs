@@ -31,7 +31,7 @@ namespace CalteVo.Common
             try
             {
                 // Create a request for the version information.
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://www.elvivia.com/integration/caltevo/version.php");
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Settings.GetServerAddress() + "/integration/caltevo/version.php");
                 
                 // Get the response.
                 HttpWebResponse request2 = (HttpWebResponse)request.GetResponse();
@@ -58,9 +58,8 @@ namespace CalteVo.Common
                     }
                 }
                 while (count > 0);
-                // Only the last non-empty chunk is used, not the accumulated builder, so this
-                // relies on the whole response arriving in one read.
-                availableVersion = tempString.Trim().Trim(new char[] { '\n', '\r' });
+                request2.Close();
+                availableVersion = sb.ToString().Trim().Trim(new char[] { '\n', '\r' });
             }
             catch (Exception) 
             {

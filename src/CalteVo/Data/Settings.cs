@@ -37,6 +37,20 @@ namespace CalteVo.Data
 			
 		}
 
+        /// <summary>
+        /// Base address of Elvivia's web server; the environment variable CALTEVO_SERVER points it
+        /// elsewhere.
+        /// </summary>
+        public static string GetServerAddress()
+        {
+            string server = Environment.GetEnvironmentVariable("CALTEVO_SERVER");
+            if (server == null || server.Length == 0)
+            {
+                server = "https://www.elvivia.com";
+            }
+            return server;
+        }
+
         
 		public static Settings GetInstance()
 		{
