@@ -82,6 +82,9 @@ namespace CalteVo
             Language.GetInstance().GetLanguage().SetTexts(this);
         }
 
+        /// <summary>
+        /// The selected tab with its open in-place edit committed, or null when no tab is open.
+        /// </summary>
         public WordListTabPage GetSelectedTab()
         {
             WordListTabPage tab = (WordListTabPage)tabControl.SelectedTab;

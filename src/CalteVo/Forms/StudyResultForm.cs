@@ -30,13 +30,9 @@ namespace CalteVo.Forms
             {
                 endLabel.Text = completedText;
             }
-            else if (wordsRemaining == 1)
-            {
-                endLabel.Text = cancelledText + " " + wordsRemaining + wordUnansweredText;
-            }
             else
             {
-                endLabel.Text = cancelledText + " " + wordsRemaining + wordsUnansweredText;
+                endLabel.Text = cancelledText + " " + wordsRemaining + (wordsRemaining == 1 ? wordUnansweredText : wordsUnansweredText);
             }
             statistics.Items[0].SubItems[1].Text = result;
         }
