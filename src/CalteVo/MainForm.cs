@@ -346,7 +346,9 @@ namespace CalteVo
                 return;
             }
             StudyForm study = new StudyForm(tab, tab.GetQuestionAnswerList(setup.IsFirstYourAnswer()), setup.AskEachWordOnlyOnce());
+            tab.HideWords();
             study.ShowDialog(this);
+            tab.ShowWords();
             new StudyResultForm(study.GetWordsRemaining(), study.GetResult()).ShowDialog(this);
         }
 

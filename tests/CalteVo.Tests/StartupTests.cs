@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using CalteVo.Common;
 using CalteVo.Data;
@@ -82,6 +87,28 @@ namespace CalteVo.Tests
             {
                 Assert.Equal(Color.Red.ToArgb(), ((Bitmap)ad.Image).GetPixel(10, 10).ToArgb());
             }
+            Ui.Close(main);
+        }
+
+        [Fact]
+        public void AboutTellsTheVersionAndShowManualOpensTheManualBesideTheProgram()
+        {
+            string viewer = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            File.WriteAllText(viewer, "#!/bin/sh\nprintf %s \"$1\" > \"$0.tmp\" && mv \"$0.tmp\" \"$0.opened\"\n");
+            Process.Start("chmod", "+x " + viewer).WaitForExit();
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+            MainForm main = Ui.ShowMainForm();
+            List<string> messages = new List<string>();
+            Ui.Answer(DialogResult.OK, messages);
+            main.aboutToolStripMenuItem1.PerformClick();
+            Assert.Contains("Version 1.01", Assert.Single(messages));
+
+            main.showManualToolStripMenuItem.PerformClick();
+            for (int i = 0; i < 100 && !File.Exists(viewer + ".opened"); i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Equal(Path.Combine(Application.StartupPath, "caltevo_manual_eng.pdf"), File.ReadAllText(viewer + ".opened"));
             Ui.Close(main);
         }
     }

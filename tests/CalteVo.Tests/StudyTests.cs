@@ -36,6 +36,7 @@ namespace CalteVo.Tests
         static string RunTest(MainForm main, bool askOnce, bool answerSecond, List<string> seen, params string[] answers)
         {
             string result = null;
+            ListView list = main.GetSelectedTab().GetListView();
             Ui.When<StudySetupForm>(setup =>
             {
                 seen.Add(setup.firstColumnRadiobutton.Text + "/" + setup.secondColumnRadioButton.Text);
@@ -45,6 +46,7 @@ namespace CalteVo.Tests
             });
             Ui.When<StudyForm>(form =>
             {
+                seen.Add("list shown: " + list.Visible);
                 AnswerAll(form, seen, answers);
                 if (form.Visible)
                 {
@@ -53,6 +55,7 @@ namespace CalteVo.Tests
             });
             Ui.When<StudyResultForm>(form =>
             {
+                seen.Add("list shown: " + list.Visible);
                 result = form.endLabel.Text + " " + form.statistics.Items[0].SubItems[1].Text;
                 form.okButton.PerformClick();
             });
@@ -67,11 +70,11 @@ namespace CalteVo.Tests
             List<string> seen = new List<string>();
             string result = RunTest(main, false, false, seen, " talo ", "kissa", "kissa", "koira");
             Assert.Equal(new string[] {
-                "Finnish/English",
+                "Finnish/English", "list shown: False",
                 "house 3 0/0", "house/ talo /talo/Correct!",
                 "dog 2 1/1", "dog/kissa/koira/Incorrect...",
                 "cat 2 1/2", "cat/kissa/kissa/Correct!",
-                "dog 1 2/3", "dog/koira/koira/Correct!" }, seen.ToArray());
+                "dog 1 2/3", "dog/koira/koira/Correct!", "list shown: True" }, seen.ToArray());
             Assert.Equal("Completed! 3/4", result);
             Ui.Close(main);
         }
@@ -83,9 +86,9 @@ namespace CalteVo.Tests
             List<string> seen = new List<string>();
             string result = RunTest(main, true, true, seen, "horse", "dog");
             Assert.Equal(new string[] {
-                "Finnish/English",
+                "Finnish/English", "list shown: False",
                 "talo 3 0/0", "talo/horse/house/Incorrect...",
-                "koira 2 0/1", "koira/dog/dog/Correct!" }, seen.ToArray());
+                "koira 2 0/1", "koira/dog/dog/Correct!", "list shown: True" }, seen.ToArray());
             Assert.Equal("Cancelled... 1 word unanswered 1/2", result);
             Ui.Close(main);
         }
