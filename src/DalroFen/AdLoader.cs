@@ -209,14 +209,12 @@ namespace DalroFen
             {
                 HttpWebRequest httpWebRequest =
                     (HttpWebRequest)WebRequest.Create(url);
-                HttpWebResponse httpWebResponse =
-                    (HttpWebResponse)httpWebRequest.GetResponse();
-                Stream stream = httpWebResponse.GetResponseStream();
-                Image image = Image.FromStream(stream);
-                stream.Close();
-                httpWebResponse.Close();
-
-                return image;
+                using (HttpWebResponse httpWebResponse =
+                    (HttpWebResponse)httpWebRequest.GetResponse())
+                using (Stream stream = httpWebResponse.GetResponseStream())
+                {
+                    return Image.FromStream(stream);
+                }
             }
             catch (Exception)
             {
@@ -232,30 +230,28 @@ namespace DalroFen
                 // Open the content file
                 HttpWebRequest httpWebRequest =
                     (HttpWebRequest)WebRequest.Create(url);
-                HttpWebResponse httpWebResponse =
-                    (HttpWebResponse)httpWebRequest.GetResponse();
-                Stream stream = httpWebResponse.GetResponseStream();
-
-
-                // Read it
                 StringBuilder content = new StringBuilder();
-                byte[] buffer = new byte[8192];
-                String read = null;
-                int bytes = 0;
-                do
+                using (HttpWebResponse httpWebResponse =
+                    (HttpWebResponse)httpWebRequest.GetResponse())
+                using (Stream stream = httpWebResponse.GetResponseStream())
                 {
-                    bytes = stream.Read(buffer, 0, buffer.Length);
-
-                    if (bytes != 0)
+                    // Read it
+                    byte[] buffer = new byte[8192];
+                    String read = null;
+                    int bytes = 0;
+                    do
                     {
-                        // Decoded as ASCII per chunk, so any byte above 127 becomes '?'.
-                        read = System.Text.Encoding.ASCII.GetString(buffer, 0, bytes);
-                        content.Append(read);
-                    }
+                        bytes = stream.Read(buffer, 0, buffer.Length);
 
-                } while (bytes > 0);
-                stream.Close();
-                httpWebResponse.Close();
+                        if (bytes != 0)
+                        {
+                            // Decoded as ASCII per chunk, so any byte above 127 becomes '?'.
+                            read = System.Text.Encoding.ASCII.GetString(buffer, 0, bytes);
+                            content.Append(read);
+                        }
+
+                    } while (bytes > 0);
+                }
 
                 // Split contents by lines and remove whitespace
                 String[] spec = content.ToString().Split('\n');
