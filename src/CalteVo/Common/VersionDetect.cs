@@ -34,32 +34,31 @@ namespace CalteVo.Common
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Settings.GetServerAddress() + "/integration/caltevo/version.php");
                 
                 // Get the response.
-                HttpWebResponse request2 = (HttpWebResponse)request.GetResponse();
-
+                using (HttpWebResponse request2 = (HttpWebResponse)request.GetResponse())
                 // Get the stream containing content returned by the server.
-                Stream dataStream = request2.GetResponseStream();
-
-                // Read the content.
-                StringBuilder sb = new StringBuilder();
-                // Reads in 8192-byte chunks until Read returns 0, which marks the end of the
-                // stream.
-                byte[] buf = new byte[8192];
-                String tempString = "";
-                int count = 0;
-                do
+                using (Stream dataStream = request2.GetResponseStream())
                 {
-                    count = dataStream.Read(buf, 0, buf.Length);
-                    if (count != 0)
+                    // Read the content.
+                    StringBuilder sb = new StringBuilder();
+                    // Reads in 8192-byte chunks until Read returns 0, which marks the end of the
+                    // stream.
+                    byte[] buf = new byte[8192];
+                    String tempString = "";
+                    int count = 0;
+                    do
                     {
-                        // ASCII decoding per chunk; the response is expected to be a short plain
-                        // version string.
-                        tempString = Encoding.ASCII.GetString(buf, 0, count);
-                        sb.Append(tempString);
+                        count = dataStream.Read(buf, 0, buf.Length);
+                        if (count != 0)
+                        {
+                            // ASCII decoding per chunk; the response is expected to be a short plain
+                            // version string.
+                            tempString = Encoding.ASCII.GetString(buf, 0, count);
+                            sb.Append(tempString);
+                        }
                     }
+                    while (count > 0);
+                    availableVersion = sb.ToString().Trim().Trim(new char[] { '\n', '\r' });
                 }
-                while (count > 0);
-                request2.Close();
-                availableVersion = sb.ToString().Trim().Trim(new char[] { '\n', '\r' });
             }
             catch (Exception) 
             {
