@@ -34,9 +34,9 @@ namespace CalteVo.Common
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Settings.GetServerAddress() + "/integration/caltevo/version.php");
                 
                 // Get the response.
-                using (HttpWebResponse request2 = (HttpWebResponse)request.GetResponse())
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 // Get the stream containing content returned by the server.
-                using (Stream dataStream = request2.GetResponseStream())
+                using (Stream dataStream = response.GetResponseStream())
                 {
                     // Read the content.
                     StringBuilder sb = new StringBuilder();

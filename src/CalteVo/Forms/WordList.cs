@@ -48,7 +48,7 @@ namespace CalteVo.Forms
             {
                 startIndex = this.listView.SelectedIndices[0];
             }
-            string tmpText, firstColumnText, secondColumnText;
+            string searchText, firstColumnText, secondColumnText;
             for (int i = 0; i < listView.Items.Count; i++)
             {
                 int currentIndex = 0;
@@ -66,20 +66,20 @@ namespace CalteVo.Forms
                 // cell equals the text, not a word inside it.
                 if (matchCase)
                 {
-                    tmpText = findText;
+                    searchText = findText;
                     // SubItems[0] is the row number and is never searched.
                     firstColumnText = listView.Items[currentIndex].SubItems[1].Text;
                     secondColumnText = listView.Items[currentIndex].SubItems[2].Text;
                 }
                 else
                 {
-                    tmpText = findText.ToUpper();
+                    searchText = findText.ToUpper();
                     firstColumnText = listView.Items[currentIndex].SubItems[1].Text.ToUpper();
                     secondColumnText = listView.Items[currentIndex].SubItems[2].Text.ToUpper();
                 }
                 if (matchWholeWord)
                 {
-                    if ((tmpText == firstColumnText) || (tmpText == secondColumnText))
+                    if ((searchText == firstColumnText) || (searchText == secondColumnText))
                     {
                         listView.SelectedItems.Clear();
                         listView.Items[currentIndex].Selected = true;
@@ -89,7 +89,7 @@ namespace CalteVo.Forms
                 }
                 if (!matchWholeWord)
                 {
-                    if (firstColumnText.Contains(tmpText) || secondColumnText.Contains(tmpText))
+                    if (firstColumnText.Contains(searchText) || secondColumnText.Contains(searchText))
                     {
                         listView.SelectedItems.Clear();
                         listView.Items[currentIndex].Selected = true;
@@ -205,11 +205,11 @@ namespace CalteVo.Forms
         /// </summary>
         public void Renumber()
         {
-            int maviCount = 1;
+            int rowNumber = 1;
             foreach (ListViewItem item in listView.Items)
             {
-                item.SubItems[0].Text = maviCount.ToString();
-                maviCount++;
+                item.SubItems[0].Text = rowNumber.ToString();
+                rowNumber++;
             }
         }
 

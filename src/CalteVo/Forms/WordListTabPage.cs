@@ -322,10 +322,10 @@ namespace CalteVo.Forms
             {
                 // One-based tab position used in the prompt; this assumes the tab sits inside a
                 // TabControl.
-                int chapter = ((TabControl)this.Parent).TabPages.IndexOf(this) + 1;
+                int tabNumber = ((TabControl)this.Parent).TabPages.IndexOf(this) + 1;
 
                 DialogResult dialogResult = MessageBox.Show(
-                    Language.GetInstance().GetLanguage().GetUnsavedChangedNotification(filename, chapter),
+                    Language.GetInstance().GetLanguage().GetUnsavedChangedNotification(filename, tabNumber),
                     "CalteVo",
                     MessageBoxButtons.YesNo);
                 switch (dialogResult)
