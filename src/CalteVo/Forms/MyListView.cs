@@ -21,7 +21,7 @@ namespace CalteVo.Forms
         public void ScrollH(int pixelsToScroll)
         {
             // LVM_FIRST=0x1000, LVM_SCROLL=(LVM_FIRST + 20)
-            SendMessage(base.Handle, 0x1014, (IntPtr)pixelsToScroll, (IntPtr)0);
+            SendMessage(base.Handle, 0x1014, (IntPtr)pixelsToScroll, IntPtr.Zero);
         }
 
         protected override void WndProc(ref System.Windows.Forms.Message m)
