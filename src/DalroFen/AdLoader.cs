@@ -237,7 +237,6 @@ namespace DalroFen
                 {
                     // Read it
                     byte[] buffer = new byte[8192];
-                    String read = null;
                     int bytes = 0;
                     do
                     {
@@ -246,8 +245,7 @@ namespace DalroFen
                         if (bytes != 0)
                         {
                             // Decoded as ASCII per chunk, so any byte above 127 becomes '?'.
-                            read = System.Text.Encoding.ASCII.GetString(buffer, 0, bytes);
-                            content.Append(read);
+                            content.Append(System.Text.Encoding.ASCII.GetString(buffer, 0, bytes));
                         }
 
                     } while (bytes > 0);

@@ -43,7 +43,6 @@ namespace CalteVo.Common
                     // Reads in 8192-byte chunks until Read returns 0, which marks the end of the
                     // stream.
                     byte[] buf = new byte[8192];
-                    String tempString = "";
                     int count = 0;
                     do
                     {
@@ -52,8 +51,7 @@ namespace CalteVo.Common
                         {
                             // ASCII decoding per chunk; the response is expected to be a short plain
                             // version string.
-                            tempString = Encoding.ASCII.GetString(buf, 0, count);
-                            sb.Append(tempString);
+                            sb.Append(Encoding.ASCII.GetString(buf, 0, count));
                         }
                     }
                     while (count > 0);

@@ -125,8 +125,7 @@ namespace CalteVo.Forms
             string oldFirstColumn = GetFirstColumn();
             string oldSecondColumn = GetSecondColumn();
             wordList.SetColumnNames(firstColumn, secondColumn);
-            Undo.UndoColumnNameChange undoChange = new Undo.UndoColumnNameChange(wordList.GetListView(), oldFirstColumn, oldSecondColumn);
-            undoStack.Add(undoChange);
+            undoStack.Add(new Undo.UndoColumnNameChange(wordList.GetListView(), oldFirstColumn, oldSecondColumn));
             redoStack.Clear();
         }
 
@@ -171,8 +170,7 @@ namespace CalteVo.Forms
             // The undo entry is built before removal, because it records each row's index and list
             // view, which are lost once the row is removed.
             ListView.SelectedListViewItemCollection rows = wordList.GetSelectedRows();
-            Undo.UndoRemoveWords undoRemoveWords = new Undo.UndoRemoveWords(rows);
-            undoStack.Add(undoRemoveWords);
+            undoStack.Add(new Undo.UndoRemoveWords(rows));
 
             foreach (ListViewItem row in rows)
             {

@@ -32,8 +32,7 @@ namespace CalteVo.Undo
 
             // The returned operation holds the headers just replaced, so undoing it restores them,
             // giving redo.
-            IUndoOperation undo = new UndoColumnNameChange(list, this.oldFirstColumn, this.oldSecondColumn);
-            return undo;
+            return new UndoColumnNameChange(list, this.oldFirstColumn, this.oldSecondColumn);
         }
     }
 }
