@@ -11,7 +11,7 @@ namespace CalteVo.Forms
             InitializeComponent();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void okButton_Click(object sender, EventArgs e)
         {
             
         }
@@ -54,7 +54,7 @@ namespace CalteVo.Forms
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void cancelButton_Click(object sender, EventArgs e)
         {  
         }
 
