@@ -224,7 +224,7 @@ namespace CalteVo
             }
         }
 
-        private void opeToolStripMenuItem_Click(object sender, EventArgs e)
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = fileFilter;
@@ -388,7 +388,7 @@ namespace CalteVo
             Help.ShowHelp(this, Path.Combine(Application.StartupPath, Language.GetInstance().GetLanguage().GetManual(Version.Number)));
         }
 
-        private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MessageBox.Show(Language.GetInstance().GetLanguage().GetAbout(Version.Number));
         }

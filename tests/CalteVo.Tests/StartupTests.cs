@@ -100,7 +100,7 @@ namespace CalteVo.Tests
             MainForm main = Ui.ShowMainForm();
             List<string> messages = new List<string>();
             Ui.Answer(DialogResult.OK, messages);
-            main.aboutToolStripMenuItem1.PerformClick();
+            main.aboutToolStripMenuItem.PerformClick();
             Assert.Contains("Version 1.01", Assert.Single(messages));
 
             main.showManualToolStripMenuItem.PerformClick();

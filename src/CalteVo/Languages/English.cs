@@ -142,7 +142,7 @@ namespace CalteVo.Languages
             form.addWordsToolStripMenuItem.Text = form.addWordsButton.Text;
             form.studyWordsButton.Text = "Run Test";
             form.findToolStripMenuItem.Text = "Find";
-            form.opeToolStripMenuItem.Text = "Open";
+            form.openToolStripMenuItem.Text = "Open";
             form.saveToolStripMenuItem.Text = "Save";
             form.saveAsToolStripMenuItem.Text = "Save As";
             form.printToolStripMenuItem.Text = "Print";
@@ -157,7 +157,7 @@ namespace CalteVo.Languages
             form.changeColumnNamesToolStripMenuItem.Text = "Change Column Names";
             form.sendFeedbackToolStripMenuItem.Text = "Send Feedback";
             form.showManualToolStripMenuItem.Text = "Show Manual";
-            form.aboutToolStripMenuItem1.Text = "About";
+            form.aboutToolStripMenuItem.Text = "About";
             form.helpToolStripMenuItem.Text = "Help";
             // Uses the title field, not a fixed text, so the caption is whatever was stored before
             // this call.

@@ -133,7 +133,7 @@ namespace CalteVo.Languages
             form.addWordsToolStripMenuItem.Text = form.addWordsButton.Text;
             form.studyWordsButton.Text = "Suorita testi";
             form.findToolStripMenuItem.Text = "Etsi";
-            form.opeToolStripMenuItem.Text = "Avaa";
+            form.openToolStripMenuItem.Text = "Avaa";
             form.saveToolStripMenuItem.Text = "Tallenna";
             form.saveAsToolStripMenuItem.Text = "Tallenna nimellä";
             form.printToolStripMenuItem.Text = "Tulosta";
@@ -148,7 +148,7 @@ namespace CalteVo.Languages
             form.changeColumnNamesToolStripMenuItem.Text = "Muuta sarakkeiden nimet";            
             form.sendFeedbackToolStripMenuItem.Text = "Lähetä palautetta";
             form.showManualToolStripMenuItem.Text = "Näytä ohjekirja";
-            form.aboutToolStripMenuItem1.Text = "Tietoja ohjelmasta";
+            form.aboutToolStripMenuItem.Text = "Tietoja ohjelmasta";
             form.helpToolStripMenuItem.Text = "Ohje";
             // Shows the stored title, which may carry the update notice added by UpdateCaption.
             form.Text = title;
